@@ -892,5 +892,222 @@ namespace Notary_Price
             long cost = Convert.ToInt64(b) + Convert.ToInt64(bn) + Convert.ToInt64(c) + Convert.ToInt64(d) + Convert.ToInt64(e) + Convert.ToInt64(Convert.ToDouble(extraperson3)) + Convert.ToInt64(Convert.ToDouble(extrapaper3)) + Convert.ToInt64(Convert.ToDouble(paperfee3)) + Convert.ToInt64(Convert.ToDouble(otherfee3));
             textBoxC3R12.Text = cost.ToString("0");
         }
+
+        /// <summary>
+        /// Each amount box reruns its own column on every change.
+        /// </summary>
+        private void textBoxC1R1_TextChanged(object sender, EventArgs e)
+        {
+            mohasebat1();
+        }
+        private void textBoxC1R1_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC2R1_TextChanged(object sender, EventArgs e)
+        {
+            mohasebat2();
+        }
+        private void textBoxC2R1_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC3R1_TextChanged(object sender, EventArgs e)
+        {
+            mohasebat3();
+        }
+        private void textBoxC3R1_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC4R1_1_TextChanged(object sender, EventArgs e)
+        {
+            mohasebat4();
+        }
+        private void textBoxC4R1_1_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC4R1_2_TextChanged(object sender, EventArgs e)
+        {
+            mohasebat4();
+        }
+        private void textBoxC4R1_2_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        /// <summary>
+        /// Rows 8 to 11 of each column hold its extra amounts; an empty box counts as "0".
+        /// </summary>
+        private void textBoxC1R8_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxC1R8.TextLength > 0)
+            { extraperson1 = textBoxC1R8.Text; }
+            else
+            { extraperson1 = "0"; }
+            mohasebat1();
+        }
+        private void textBoxC1R8_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC1R9_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxC1R9.TextLength > 0)
+            { extrapaper1 = textBoxC1R9.Text; }
+            else
+            { extrapaper1 = "0"; }
+            mohasebat1();
+        }
+        private void textBoxC1R9_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC1R10_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxC1R10.TextLength > 0)
+            { paperfee1 = textBoxC1R10.Text; }
+            else
+            { paperfee1 = "0"; }
+            mohasebat1();
+        }
+        private void textBoxC1R10_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC1R11_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxC1R11.TextLength > 0)
+            { otherfee1 = textBoxC1R11.Text; }
+            else
+            { otherfee1 = "0"; }
+            mohasebat1();
+        }
+        private void textBoxC1R11_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC2R8_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxC2R8.TextLength > 0)
+            { extraperson2 = textBoxC2R8.Text; }
+            else
+            { extraperson2 = "0"; }
+            mohasebat2();
+        }
+        private void textBoxC2R8_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC2R9_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxC2R9.TextLength > 0)
+            { extrapaper2 = textBoxC2R9.Text; }
+            else
+            { extrapaper2 = "0"; }
+            mohasebat2();
+        }
+        private void textBoxC2R9_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC2R10_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxC2R10.TextLength > 0)
+            { paperfee2 = textBoxC2R10.Text; }
+            else
+            { paperfee2 = "0"; }
+            mohasebat2();
+        }
+        private void textBoxC2R10_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC2R11_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxC2R11.TextLength > 0)
+            { otherfee2 = textBoxC2R11.Text; }
+            else
+            { otherfee2 = "0"; }
+            mohasebat2();
+        }
+        private void textBoxC2R11_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC3R8_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxC3R8.TextLength > 0)
+            { extraperson3 = textBoxC3R8.Text; }
+            else
+            { extraperson3 = "0"; }
+            mohasebat3();
+        }
+        private void textBoxC3R8_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC3R9_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxC3R9.TextLength > 0)
+            { extrapaper3 = textBoxC3R9.Text; }
+            else
+            { extrapaper3 = "0"; }
+            mohasebat3();
+        }
+        private void textBoxC3R9_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC3R10_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxC3R10.TextLength > 0)
+            { paperfee3 = textBoxC3R10.Text; }
+            else
+            { paperfee3 = "0"; }
+            mohasebat3();
+        }
+        private void textBoxC3R10_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC3R11_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxC3R11.TextLength > 0)
+            { otherfee3 = textBoxC3R11.Text; }
+            else
+            { otherfee3 = "0"; }
+            mohasebat3();
+        }
+        private void textBoxC3R11_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC4R8_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxC4R8.TextLength > 0)
+            { extraperson4 = textBoxC4R8.Text; }
+            else
+            { extraperson4 = "0"; }
+            mohasebat4();
+        }
+        private void textBoxC4R8_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC4R9_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxC4R9.TextLength > 0)
+            { extrapaper4 = textBoxC4R9.Text; }
+            else
+            { extrapaper4 = "0"; }
+            mohasebat4();
+        }
+        private void textBoxC4R9_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC4R10_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxC4R10.TextLength > 0)
+            { paperfee4 = textBoxC4R10.Text; }
+            else
+            { paperfee4 = "0"; }
+            mohasebat4();
+        }
+        private void textBoxC4R10_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxC4R11_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxC4R11.TextLength > 0)
+            { otherfee4 = textBoxC4R11.Text; }
+            else
+            { otherfee4 = "0"; }
+            mohasebat4();
+        }
+        private void textBoxC4R11_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
     }
 }

@@ -870,5 +870,113 @@ namespace Notary_Price
                 t.SelectionStart = t.Text.Length;
             }
         }
+
+        /// <summary>
+        /// The car price box fills the model-year prices; the sale amount box reruns the car fees.
+        /// </summary>
+        private void textBoxCar01_TextChanged(object sender, EventArgs e)
+        {
+            mohasebatemablaghsanad();
+        }
+        private void textBoxCar01_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxCar09_TextChanged(object sender, EventArgs e)
+        {
+            mohasebatCar();
+        }
+        private void textBoxCar09_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        /// <summary>
+        /// Rows 7 to 10 of each car column hold its extra amounts; an empty box counts as "0".
+        /// </summary>
+        private void textBoxCarC1R7_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxCarC1R7.TextLength > 0)
+            { extraperson5 = textBoxCarC1R7.Text; }
+            else
+            { extraperson5 = "0"; }
+            mohasebatCar();
+        }
+        private void textBoxCarC1R7_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxCarC1R8_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxCarC1R8.TextLength > 0)
+            { extrapaper5 = textBoxCarC1R8.Text; }
+            else
+            { extrapaper5 = "0"; }
+            mohasebatCar();
+        }
+        private void textBoxCarC1R8_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxCarC1R9_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxCarC1R9.TextLength > 0)
+            { paperfee5 = textBoxCarC1R9.Text; }
+            else
+            { paperfee5 = "0"; }
+            mohasebatCar();
+        }
+        private void textBoxCarC1R9_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxCarC1R10_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxCarC1R10.TextLength > 0)
+            { otherfee5 = textBoxCarC1R10.Text; }
+            else
+            { otherfee5 = "0"; }
+            mohasebatCar();
+        }
+        private void textBoxCarC1R10_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxCarC2R7_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxCarC2R7.TextLength > 0)
+            { extraperson6 = textBoxCarC2R7.Text; }
+            else
+            { extraperson6 = "0"; }
+            mohasebatCar();
+        }
+        private void textBoxCarC2R7_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxCarC2R8_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxCarC2R8.TextLength > 0)
+            { extrapaper6 = textBoxCarC2R8.Text; }
+            else
+            { extrapaper6 = "0"; }
+            mohasebatCar();
+        }
+        private void textBoxCarC2R8_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxCarC2R9_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxCarC2R9.TextLength > 0)
+            { paperfee6 = textBoxCarC2R9.Text; }
+            else
+            { paperfee6 = "0"; }
+            mohasebatCar();
+        }
+        private void textBoxCarC2R9_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
+
+        private void textBoxCarC2R10_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxCarC2R10.TextLength > 0)
+            { otherfee6 = textBoxCarC2R10.Text; }
+            else
+            { otherfee6 = "0"; }
+            mohasebatCar();
+        }
+        private void textBoxCarC2R10_KeyPress(object sender, KeyPressEventArgs e)
+        { nodecimal(sender as TextBox, e); }
     }
 }

@@ -9,6 +9,24 @@ namespace Notary_Price
 {
     public partial class Form1 : Form
     {
+        private void textBoxSahm9_TextChanged(object sender, EventArgs e)
+        {
+            mohasebat7();
+            textBoxSahm11.TextAlign = HorizontalAlignment.Left;
+        }
+
+        private void textBoxSahm10_TextChanged(object sender, EventArgs e)
+        {
+            mohasebat7();
+            textBoxSahm11.TextAlign = HorizontalAlignment.Left;
+        }
+
+        private void textBoxSahm12_TextChanged(object sender, EventArgs e)
+        {
+            mohasebat7();
+            textBoxSahm11.TextAlign = HorizontalAlignment.Left;
+        }
+
         private void textBoxSahm9_KeyPress(object sender, KeyPressEventArgs e)
         {
             // onedecimal filters the key for this field. The alignment change only affects the
@@ -758,10 +776,8 @@ namespace Notary_Price
 
         private void button37_Click(object sender, EventArgs e)
         {
-            // The identifier passes through a double before it is placed in the query. Leading
-            // zeros are therefore lost, and an unparsable entry is sent as 0.
-            double.TryParse(textBoxShenase.Text, out a);
-            url = "https://cartransfer.tax.gov.ir/My/PaymentDetail/GetGovahi?shenase=" + a + "";
+            // The identifier is placed in the query exactly as typed, leading zeros included.
+            url = "https://cartransfer.tax.gov.ir/My/PaymentDetail/GetGovahi?shenase=" + textBoxShenase.Text + "";
             launchBrowser(url);
 
         }
@@ -772,8 +788,7 @@ namespace Notary_Price
 
         private void textBoxShenase_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // nodecimal keeps decimal points out of the identifier, though it is still parsed as
-            // double below.
+            // nodecimal keeps decimal points out of the identifier.
             nodecimal(sender as TextBox, e);
         }
 

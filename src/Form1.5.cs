@@ -8,6 +8,43 @@ namespace Notary_Price
 {
     public partial class Form1 : Form
     {
+        private void textBoxParking1_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxParking1.TextLength > 0)
+            { mohasebatParking(); }
+            else
+            {
+                textBoxParking1.Text = string.Empty;
+                mohasebatParking();
+            }
+        }
+        private void textBoxParking1_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxParking2_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxParking2.TextLength > 0)
+            { mohasebatParking(); }
+            else
+            {
+                textBoxParking2.Text = string.Empty;
+                mohasebatParking();
+            }
+        }
+        private void textBoxParking2_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxParking3_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxParking3.TextLength > 0)
+            { mohasebatParking(); }
+            else
+            {
+                textBoxParking3.Text = string.Empty;
+                mohasebatParking();
+            }
+        }
+
         /// <summary>
         /// Each parking area box filters its keystrokes through twodecimal, the same filter used by
         /// the other parking boxes and by textBoxAyaanFinal.
@@ -588,6 +625,898 @@ namespace Notary_Price
             }
         }
         private void textBoxParkingSumBefore_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        /// <summary>
+        /// Apartment boxes 25 to 45 and the apartment sum-before box follow the same pattern as
+        /// apartment boxes 1 to 24, recalculating the apartment totals on any text change.
+        /// </summary>
+        private void textBoxAparteman25_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman25.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman25.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman25_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman26_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman26.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman26.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman26_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman27_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman27.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman27.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman27_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman28_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman28.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman28.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman28_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman29_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman29.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman29.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman29_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman30_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman30.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman30.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman30_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman31_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman31.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman31.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman31_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman32_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman32.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman32.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman32_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman33_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman33.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman33.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman33_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman34_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman34.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman34.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman34_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman35_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman35.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman35.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman35_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman36_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman36.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman36.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman36_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman37_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman37.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman37.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman37_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman38_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman38.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman38.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman38_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman39_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman39.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman39.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman39_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman40_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman40.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman40.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman40_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman41_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman41.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman41.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman41_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman42_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman42.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman42.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman42_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman43_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman43.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman43.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman43_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman44_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman44.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman44.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman44_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxAparteman45_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxAparteman45.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxAparteman45.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxAparteman45_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxApartemanSumBefore_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxApartemanSumBefore.TextLength > 0)
+            { mohasebatAparteman(); }
+            else
+            {
+                textBoxApartemanSumBefore.Text = string.Empty;
+                mohasebatAparteman();
+            }
+        }
+        private void textBoxApartemanSumBefore_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        /// <summary>
+        /// The storage boxes and the storage sum-before box follow the same pattern, recalculating
+        /// the storage totals on any text change.
+        /// </summary>
+        private void textBoxStorage1_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage1.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage1.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage1_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage2_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage2.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage2.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage2_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage3_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage3.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage3.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage3_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage4_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage4.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage4.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage4_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage5_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage5.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage5.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage5_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage6_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage6.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage6.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage6_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage7_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage7.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage7.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage7_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage8_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage8.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage8.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage8_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage9_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage9.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage9.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage9_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage10_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage10.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage10.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage10_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage11_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage11.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage11.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage11_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage12_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage12.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage12.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage12_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage13_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage13.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage13.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage13_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage14_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage14.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage14.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage14_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage15_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage15.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage15.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage15_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage16_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage16.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage16.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage16_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage17_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage17.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage17.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage17_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage18_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage18.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage18.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage18_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage19_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage19.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage19.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage19_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage20_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage20.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage20.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage20_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage21_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage21.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage21.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage21_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage22_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage22.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage22.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage22_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage23_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage23.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage23.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage23_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage24_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage24.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage24.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage24_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage25_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage25.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage25.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage25_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage26_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage26.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage26.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage26_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage27_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage27.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage27.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage27_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage28_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage28.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage28.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage28_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage29_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage29.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage29.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage29_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage30_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage30.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage30.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage30_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage31_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage31.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage31.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage31_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage32_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage32.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage32.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage32_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage33_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage33.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage33.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage33_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage34_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage34.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage34.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage34_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage35_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage35.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage35.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage35_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage36_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage36.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage36.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage36_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage37_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage37.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage37.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage37_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage38_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage38.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage38.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage38_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage39_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage39.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage39.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage39_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage40_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage40.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage40.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage40_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage41_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage41.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage41.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage41_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage42_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage42.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage42.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage42_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage43_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage43.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage43.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage43_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage44_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage44.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage44.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage44_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorage45_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorage45.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorage45.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorage45_KeyPress(object sender, KeyPressEventArgs e)
+        { twodecimal(sender as TextBox, e); }
+
+        private void textBoxStorageSumBefore_TextChanged(object sender, EventArgs e)
+        {
+            if (textBoxStorageSumBefore.TextLength > 0)
+            { mohasebatStorage(); }
+            else
+            {
+                textBoxStorageSumBefore.Text = string.Empty;
+                mohasebatStorage();
+            }
+        }
+        private void textBoxStorageSumBefore_KeyPress(object sender, KeyPressEventArgs e)
         { twodecimal(sender as TextBox, e); }
 
         /// <summary>

@@ -41,6 +41,10 @@ namespace Notary_Price
         string otherfee6 = "0";
         #endregion //مبالغ اضافی
 
+        double a, a1, a2, b, bn, c, d, e, f, g, gn, h, i, Hses, Hsabt, Tax, Sabtt3m64;
+        double a2023, b2022, c2021, d2020, e2019, f2018, g2017;
+        Bitmap memoryImage;
+
         string url = string.Empty;
         /// <summary>
         /// Pages are printed from the bitmap that captureScreen fills, not from the live controls.
@@ -360,6 +364,65 @@ namespace Notary_Price
             label22.Text = "مدل " + (hy_7 + 621) + "-" + hy_7 + "و ماقبل";
 
 
+        }
+
+        /// <summary>
+        /// Key filter for whole numbers: only digits and control keys such as backspace pass.
+        /// </summary>
+        public void nodecimal(TextBox t, KeyPressEventArgs e)
+        {
+            if (!Char.IsControl(e.KeyChar) && !Char.IsDigit(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+        public void onedecimal(TextBox t, KeyPressEventArgs e)
+        {
+            decimals(t, e, 1);
+        }
+
+        public void twodecimal(TextBox t, KeyPressEventArgs e)
+        {
+            decimals(t, e, 2);
+        }
+
+        /// <summary>
+        /// Digits, control keys and one decimal point pass, with at most the given number of
+        /// digits after the point.
+        /// </summary>
+        void decimals(TextBox t, KeyPressEventArgs e, int places)
+        {
+            int point = t.Text.IndexOf('.');
+            if (e.KeyChar == '.')
+            {
+                e.Handled = point >= 0;
+            }
+            else if (!Char.IsControl(e.KeyChar))
+            {
+                e.Handled = !Char.IsDigit(e.KeyChar) || (point >= 0 && t.SelectionStart > point && t.Text.Length - point > places);
+            }
+        }
+
+        /// <summary>
+        /// Empties every text box of the window, on every page; their TextChanged handlers then
+        /// refresh what they show.
+        /// </summary>
+        public void clearTextBoxs(Control parent = null)
+        {
+            foreach (Control control in (parent ?? this).Controls)
+            {
+                if (control is TextBox)
+                {
+                    control.Text = string.Empty;
+                }
+                clearTextBoxs(control);
+            }
+        }
+
+        void launchBrowser(string url)
+        {
+            Form7.launchBrowser(url);
         }
 
         /// <summary>

@@ -50,7 +50,7 @@ namespace Notary_Price
 			return b;
 		}
 
-		public void launchBrowser(string url)
+		public static void launchBrowser(string url)
 		{
 			try
 			{

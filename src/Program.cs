@@ -1,5 +1,17 @@
 namespace Notary_Price
 {
+    static class Program
+    {
+        /// <summary>
+        /// The program starts with the main calculator window.
+        /// </summary>
+        [System.STAThread]
+        static void Main()
+        {
+            System.Windows.Forms.Application.Run(new Form1());
+        }
+    }
+
     public partial class Form1 : System.Windows.Forms.Form
     {
         /// <summary>
@@ -513,6 +525,172 @@ namespace Notary_Price
         private void radioButton4_CheckedChanged(object sender, System.EventArgs e)
         {
             mohasebaterse1();
+        }
+        /// <summary>
+        /// Shares of the ticked heirs under the civil code: children, spouse and parents. Each
+        /// share is a numerator over the common denominator makhraj, counted first in 24ths of the
+        /// estate.
+        /// </summary>
+        public void mohasebaterse1() //محاسبه سهم الارث فرزندان، همسر و والدین
+        {
+            long pesar = tedadVaris(checkBox1.Checked, textBoxErsNumberOfPesar);
+            long dokhtar = tedadVaris(checkBox2.Checked, textBoxErsNumberOfDokhtar);
+            long zojeh = tedadVaris(checkBox3.Checked, textBoxErsNumberOfZojeh);
+            bool hajeb = radioButton2.Checked;
+            long makhraj = 24;
+            long sahmPesar = 0;
+            long sahmDokhtar = 0;
+            long sahmZojeh = 0;
+            long sahmZoj = 0;
+            long sahmPedar = checkBox5.Checked ? 4 : 0;
+            long sahmMadar = checkBox6.Checked ? 4 : 0;
+            string raveshDokhtar = "قرابت";
+            string raveshZoj = "فرض";
+            string raveshPedar = "فرض";
+            string raveshMadar = "فرض";
+            if (pesar + dokhtar > 0)
+            {
+                sahmZojeh = checkBox3.Checked ? 3 : 0;
+                sahmZoj = checkBox4.Checked ? 6 : 0;
+                long baghi = 24 - sahmZojeh - sahmZoj - sahmPedar - sahmMadar;
+                if (pesar > 0)
+                {
+                    // The rest is split in parts, two for a son and one for a daughter; the other
+                    // shares are brought over the same denominator.
+                    long sahmha = 2 * pesar + dokhtar;
+                    makhraj = 24 * sahmha;
+                    sahmPesar = baghi * 2 * pesar;
+                    sahmDokhtar = baghi * dokhtar;
+                    sahmZojeh = sahmZojeh * sahmha;
+                    sahmZoj = sahmZoj * sahmha;
+                    sahmPedar = sahmPedar * sahmha;
+                    sahmMadar = sahmMadar * sahmha;
+                }
+                else
+                {
+                    sahmDokhtar = (dokhtar == 1) ? 12 : 16;
+                    raveshDokhtar = "فرض";
+                    baghi = baghi - sahmDokhtar;
+                    if (baghi < 0)
+                    {
+                        // The shares exceed the whole, so the daughters take what is left.
+                        sahmDokhtar = sahmDokhtar + baghi;
+                    }
+                    else if (baghi > 0)
+                    {
+                        // The surplus returns in proportion to the shares, never to the spouse
+                        // nor to a mother with hajeb.
+                        long radd = sahmDokhtar + sahmPedar + (hajeb ? 0 : sahmMadar);
+                        makhraj = 24 * radd;
+                        sahmDokhtar = sahmDokhtar * (radd + baghi);
+                        sahmPedar = sahmPedar * (radd + baghi);
+                        sahmMadar = sahmMadar * (hajeb ? radd : radd + baghi);
+                        sahmZojeh = sahmZojeh * radd;
+                        sahmZoj = sahmZoj * radd;
+                        raveshDokhtar = "فرض و رد";
+                        raveshPedar = "فرض و رد";
+                        if (!hajeb)
+                            raveshMadar = "فرض و رد";
+                    }
+                }
+            }
+            else
+            {
+                sahmZojeh = checkBox3.Checked ? 6 : 0;
+                sahmZoj = checkBox4.Checked ? 12 : 0;
+                sahmMadar = checkBox6.Checked ? (hajeb ? 4 : 8) : 0;
+                long baghi = 24 - sahmZojeh - sahmZoj - sahmMadar;
+                if (checkBox5.Checked)
+                {
+                    sahmPedar = baghi;
+                    raveshPedar = "قرابت";
+                }
+                else if (checkBox6.Checked)
+                {
+                    sahmMadar = sahmMadar + baghi;
+                    raveshMadar = "فرض و رد";
+                }
+                else if (checkBox4.Checked)
+                {
+                    // With neither parent nor child the husband takes the whole estate. The rest
+                    // after the wives goes to no heir on this page.
+                    sahmZoj = sahmZoj + baghi;
+                    raveshZoj = "فرض و رد";
+                }
+            }
+            if (checkBox1.Checked)
+            {
+                label106.Text = neshanSahm(sahmPesar, makhraj, pesar, textBoxErsPesar1, textBoxErsPesar2, textBoxErsPesar3, textBoxErsPesar4);
+                label98.Text = "قرابت";
+                label98.Visible = true;
+                label106.Visible = true;
+            }
+            if (checkBox2.Checked)
+            {
+                label107.Text = neshanSahm(sahmDokhtar, makhraj, dokhtar, textBoxErsDokhtar1, textBoxErsDokhtar2, textBoxErsDokhtar3, textBoxErsDokhtar4);
+                label99.Text = raveshDokhtar;
+                label99.Visible = true;
+                label107.Visible = true;
+            }
+            if (checkBox3.Checked)
+            {
+                neshanSahm(sahmZojeh, makhraj, zojeh, textBoxErsZojeh1, textBoxErsZojeh2, textBoxErsZojeh3, textBoxErsZojeh4);
+                label100.Text = "فرض";
+                label100.Visible = true;
+                label93.Visible = radioButton3.Checked;
+                label108.Visible = radioButton4.Checked;
+            }
+            if (checkBox4.Checked)
+            {
+                label109.Text = neshanSahm(sahmZoj, makhraj, 1, textBoxErsZoj1, textBoxErsZoj2, textBoxErsZoj3, textBoxErsZoj4);
+                label101.Text = raveshZoj;
+                label101.Visible = true;
+                label109.Visible = true;
+            }
+            if (checkBox5.Checked)
+            {
+                label110.Text = neshanSahm(sahmPedar, makhraj, 1, textBoxErsPedar1, textBoxErsPedar2, textBoxErsPedar3, textBoxErsPedar4);
+                label102.Text = raveshPedar;
+                label102.Visible = true;
+                label110.Visible = true;
+            }
+            if (checkBox6.Checked)
+            {
+                label111.Text = neshanSahm(sahmMadar, makhraj, 1, textBoxErsMadar1, textBoxErsMadar2, textBoxErsMadar3, textBoxErsMadar4);
+                label103.Text = raveshMadar;
+                label104.Text = raveshMadar;
+                label103.Visible = radioButton1.Checked;
+                label104.Visible = radioButton2.Checked;
+                label111.Visible = true;
+            }
+        }//mohasebaterse1() ends
+        /// <summary>
+        /// The number of heirs in a group: none when it is unticked, one when its count box is
+        /// empty or holds no count above zero.
+        /// </summary>
+        private long tedadVaris(bool entekhab, System.Windows.Forms.TextBox tedad)
+        {
+            long n;
+            if (!entekhab)
+                return 0;
+            if (!long.TryParse(tedad.Text, out n) || n < 1)
+                return 1;
+            return n;
+        }
+        /// <summary>
+        /// Shows the group's share sahm/makhraj and one person's share, each reduced by gcd, as
+        /// numerator and denominator in two boxes, and returns one person's share as a percentage
+        /// of the estate.
+        /// </summary>
+        private string neshanSahm(long sahm, long makhraj, long tedad, System.Windows.Forms.TextBox kol1, System.Windows.Forms.TextBox kol2, System.Windows.Forms.TextBox fard1, System.Windows.Forms.TextBox fard2)
+        {
+            long gam = gcd(sahm, makhraj);
+            kol1.Text = (sahm / gam).ToString();
+            kol2.Text = (makhraj / gam).ToString();
+            gam = gcd(sahm, makhraj * tedad);
+            fard1.Text = (sahm / gam).ToString();
+            fard2.Text = (makhraj * tedad / gam).ToString();
+            return (100m * sahm / (makhraj * tedad)).ToString("0.##") + "%";
         }
         /// <summary>
         /// Recalculates on every edit, including when the box is emptied, so clearing a field also

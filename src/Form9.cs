@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace Notary_Price
+{
+	public partial class Form9 : Form
+	{
+		public Form9()
+		{
+			InitializeComponent();
+		}
+	}
+}
