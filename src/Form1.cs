@@ -463,8 +463,9 @@ namespace Notary_Price
             e.Graphics.DrawImage(memoryImage, 0, 0);
         }
         /// <summary>
-        /// Adds the three final sums into the overall valuation. A box that does not parse counts
-        /// as 0.
+        /// The overall figure: the apartments' final sum plus half of the storage and half of the
+        /// parking final sums, as textBoxAyaanFinal's tooltip says. A box that does not parse
+        /// counts as 0.
         /// </summary>
         public void mohasebatAyaan()
         {
@@ -473,7 +474,7 @@ namespace Notary_Price
             double.TryParse(textBoxStorageFinalSum.Text, out double num2);
             double.TryParse(textBoxParkingFinalSum.Text, out double num3);
 
-            double sum = num1 + num2 + num3;
+            double sum = num1 + num2 / 2 + num3 / 2;
 
             // This text is written back with the current culture's format, so the parser and the
             // display agree.

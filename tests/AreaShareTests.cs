@@ -30,8 +30,8 @@ namespace Notary_Price.Tests
             Assert.Equal("20", Read(f, "textBoxStorageFinalSum"));
             Assert.Equal("15", Read(f, "textBoxParkingSum"));
             Assert.Equal("15", Read(f, "textBoxParkingFinalSum"));
-            // mohasebatAyaan adds the three final sums: 150.5 + 20 + 15.
-            Assert.Equal("185.5", Read(f, "textBoxAyaanFinal"));
+            // The apartments in full, half of the storage and half of the parking: 150.5 + 10 + 7.5.
+            Assert.Equal("168", Read(f, "textBoxAyaanFinal"));
             f.Dispose();
         }
 

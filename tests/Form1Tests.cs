@@ -56,7 +56,7 @@ namespace Notary_Price.Tests
         }
 
         [Fact]
-        public void ClearEmptiesTheBoxesOfEveryPage()
+        public void ClearEmptiesTheBoxesOfEveryPageAndCloseEnds()
         {
             using (var f = new Form1())
             {
@@ -69,11 +69,13 @@ namespace Notary_Price.Tests
                 foreach (string box in boxes)
                     Assert.Equal("", Ui.Box(f, box).Text);
                 Assert.Equal("", Ui.Box(f, "textBoxC1R12").Text);
+                Ui.Get<Button>(f, "button5").PerformClick();
+                Assert.True(f.IsDisposed);
             }
         }
 
         [Fact]
-        public void CarCertificateLinkCarriesTheIdentifierAsTyped()
+        public void LinksReachTheBrowserAndTheCertificateCarriesTheIdentifierAsTyped()
         {
             string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs"));
             string opened = Path.GetTempFileName();
@@ -88,9 +90,16 @@ namespace Notary_Price.Tests
                 Ui.Box(f, "textBoxShenase").Text = "01234567890123456";
                 Ui.Get<Button>(f, "button37").PerformClick();
             }
-            for (int i = 0; i < 50 && new FileInfo(opened).Length == 0; i++)
+            using (var links = new Form7())
+            {
+                links.Show();
+                Ui.Get<Button>(links, "btnlink02").PerformClick();
+            }
+            for (int i = 0; i < 50 && File.ReadAllLines(opened).Length < 2; i++)
                 Thread.Sleep(100);
-            Assert.Equal("https://cartransfer.tax.gov.ir/My/PaymentDetail/GetGovahi?shenase=01234567890123456", File.ReadAllText(opened).Trim());
+            string[] lines = File.ReadAllLines(opened);
+            Assert.Contains("https://cartransfer.tax.gov.ir/My/PaymentDetail/GetGovahi?shenase=01234567890123456", lines);
+            Assert.Contains("http://downloads.ssar.ir/", lines);
         }
     }
 }
