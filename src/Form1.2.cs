@@ -37,9 +37,10 @@ namespace Notary_Price
             if (textBoxC2R1.TextLength > 0)
             {
 
-                // If parsing fails, a becomes 0. The a > 0 checks below then leave b and bn
-                // holding whatever they held from the previous calculation.
+                // If parsing fails, a becomes 0. b and bn start at 0, so a zero amount shows no
+                // registration fee and none left from the previous calculation.
                 double.TryParse(textBoxC2R1.Text, out a);
+                b = bn = 0;
                 // The settings are read again on every run, so a changed registration fee, fixed
                 // charge or tax rate takes effect on the next recalculation without a restart.
                 var Hses2 = Notary_Price.Properties.Settings.Default.Hses;
@@ -513,6 +514,7 @@ namespace Notary_Price
             if (textBoxC3R1.TextLength > 0)
             {
                 double.TryParse(textBoxC3R1.Text, out a);
+                b = bn = 0;
                 var Hses2 = Notary_Price.Properties.Settings.Default.Hses;
                 Hses = Convert.ToDouble(Hses2);
                 var Tax2 = Notary_Price.Properties.Settings.Default.Tax;
@@ -712,10 +714,9 @@ namespace Notary_Price
                     case "محاسبات بر اساس بخشنامه تعرفه 1395":
                         if (a > 0)
                         {
+                            // As in column 2, the second fee is zero under this schedule.
                             b = Math.Round(a / 200);
-                            // Unlike column 2, this column keeps the second fee at amount / 200
-                            // under the 1395 schedule, even though its box is disabled.
-                            bn = Math.Round(a / 200);
+                            bn = 0;
                         }
                         textBoxC3R3.Text = Convert.ToInt64(b).ToString("0");
                         textBoxC3R4.Text = Convert.ToInt64(bn).ToString("0");
@@ -777,7 +778,7 @@ namespace Notary_Price
                         if (a > 0)
                         {
                             b = Math.Round(a / 200);
-                            bn = Math.Round(a / 200);
+                            bn = 0;
                         }
                         textBoxC3R3.Text = Convert.ToInt64(b).ToString("0");
                         textBoxC3R4.Text = Convert.ToInt64(bn).ToString("0");
@@ -839,7 +840,7 @@ namespace Notary_Price
                         if (a > 0)
                         {
                             b = Math.Round(a / 200);
-                            bn = Math.Round(a / 200);
+                            bn = 0;
                         }
                         textBoxC3R3.Text = Convert.ToInt64(b).ToString("0");
                         textBoxC3R4.Text = Convert.ToInt64(bn).ToString("0");

@@ -503,6 +503,9 @@ namespace Notary_Price
             if (textBoxCar09.TextLength > 0)
             {
                 double.TryParse(textBoxCar09.Text, out a);
+                // A zero or unparsable amount charges no registration fee and no transfer tax.
+                b = bn = g = gn = f = h = 0;
+                textBoxCarC1R4.Text = f.ToString("0");
                 string Hses_temporary = Notary_Price.Properties.Settings.Default.Hses;
                 Hses = Convert.ToDouble(Hses_temporary);
                 string Tax_temporary = Notary_Price.Properties.Settings.Default.Tax;
@@ -513,8 +516,7 @@ namespace Notary_Price
                 {
                     case "محاسبات بر اساس بخشنامه تعرفه 1403":
                         // b, bn, g and gn are assigned only for a positive amount. With zero or
-                        // unparsable input they keep the previous values and are still displayed
-                        // and totalled.
+                        // unparsable input they stay 0.
                         if (a > 0)
                         {
                             b = Math.Round(a / 200);
@@ -821,8 +823,7 @@ namespace Notary_Price
                 i = Math.Round((Math.Round(c) + Convert.ToDouble(extraperson6) + Convert.ToDouble(extrapaper6)) * Tax / 100);
                 textBoxCarC2R5.Text = i.ToString("0");
                 // totalCar needs every field for this pass set first, including f and h from the
-                // sale-type branch. When no sale type matches, those two keep their earlier
-                // values.
+                // sale-type branch. When no sale type matches, those two stay 0.
                 totalCar();
             }
         }

@@ -58,7 +58,7 @@ namespace Notary_Price
             // is shown with at most ten decimal places and no trailing zeros, so 2.50 shows as
             // "2.5".
             c = (a * d) / b;
-            textBoxSahm11.Text = c.ToString("0.##########");
+            textBoxSahm11.Text = b == 0 ? "صفر وارد نکنید!" : c.ToString("0.##########");
         }
         private void textBoxSahm13_TextChanged(object sender, EventArgs e)
         {
@@ -115,7 +115,7 @@ namespace Notary_Price
             // Computes d = b × c / a. For example, b = 4, c = 300 and a = 2 give 600. The format
             // matches the power-of-attorney result.
             d = (b * c) / a;
-            textBoxSahm16.Text = d.ToString("0.##########");
+            textBoxSahm16.Text = a == 0 ? "صفر وارد نکنید!" : d.ToString("0.##########");
         }
 
 
@@ -176,10 +176,8 @@ namespace Notary_Price
             if (textBoxSahm22.TextLength > 0 && textBoxSahm22.Text != "0")
             {
                 double.TryParse(textBoxSahm22.Text, out a);
-                // The value is parsed as double and then re-parsed as long from its text form. A
-                // fractional entry such as 0.5 produces "0.5", which long.Parse rejects with a
-                // FormatException.
-                y22a = long.Parse(a.ToString());
+                // The value is parsed as double and then rounded to a whole number.
+                y22a = Convert.ToInt64(a);
             }
             else { y22a = 1; }
 
@@ -188,7 +186,7 @@ namespace Notary_Price
             if (textBoxSahm23.TextLength > 0 && textBoxSahm23.Text != "0")
             {
                 double.TryParse(textBoxSahm23.Text, out a);
-                y23a = long.Parse(a.ToString());
+                y23a = Convert.ToInt64(a);
             }
             else { y23a = 1; }
 
@@ -197,7 +195,7 @@ namespace Notary_Price
             if (textBoxSahm24.TextLength > 0 && textBoxSahm24.Text != "0")
             {
                 double.TryParse(textBoxSahm24.Text, out a);
-                y24a = long.Parse(a.ToString());
+                y24a = Convert.ToInt64(a);
             }
             else { y24a = 1; }
 
@@ -206,7 +204,7 @@ namespace Notary_Price
             if (textBoxSahm25.TextLength > 0 && textBoxSahm25.Text != "0")
             {
                 double.TryParse(textBoxSahm25.Text, out a);
-                y25a = long.Parse(a.ToString());
+                y25a = Convert.ToInt64(a);
             }
             else { y25a = 1; }
             // مخرج سهم موروث فوت شده وجزء و کل
@@ -214,7 +212,7 @@ namespace Notary_Price
             if (textBoxSahm26.TextLength > 0 && textBoxSahm26.Text != "0")
             {
                 double.TryParse(textBoxSahm26.Text, out a);
-                y26a = long.Parse(a.ToString());
+                y26a = Convert.ToInt64(a);
             }
             else { y26a = 1; }
 
@@ -234,8 +232,8 @@ namespace Notary_Price
             //حالت دو عدد
             if ((textBoxSahm28.TextLength > 0) && (textBoxSahm29.TextLength > 0))
             {
-                double.TryParse(textBoxSahm28.Text, out a); ezr1 = long.Parse(a.ToString());
-                double.TryParse(textBoxSahm29.Text, out b); ezr2 = long.Parse(b.ToString());
+                double.TryParse(textBoxSahm28.Text, out a); ezr1 = Convert.ToInt64(a);
+                double.TryParse(textBoxSahm29.Text, out b); ezr2 = Convert.ToInt64(b);
                 if (ezr1 > 0 && ezr2 > 0)
                 {
                     // For example, gcd(12, 18) = 6. Adding 30 as the third value still gives 6.
@@ -246,10 +244,10 @@ namespace Notary_Price
             //حالت سه عدد
             if ((textBoxSahm28.TextLength > 0) && (textBoxSahm29.TextLength > 0) && (textBoxSahm30.TextLength > 0))
             {
-                double.TryParse(textBoxSahm28.Text, out a); ezr1 = long.Parse(a.ToString());
-                double.TryParse(textBoxSahm29.Text, out b); ezr2 = long.Parse(b.ToString());
+                double.TryParse(textBoxSahm28.Text, out a); ezr1 = Convert.ToInt64(a);
+                double.TryParse(textBoxSahm29.Text, out b); ezr2 = Convert.ToInt64(b);
                 double.TryParse(textBoxSahm30.Text, out c);//مثل سهم 0.5 به عنوان عدد 3 ارز نمی شد و به ارور می خورد
-                ezr3 = long.Parse(c.ToString());
+                ezr3 = Convert.ToInt64(c);
                 if (ezr1 > 0 && ezr2 > 0 && ezr3 > 0)
                 {
                     textBoxSahm33.Text = (gcd(ezr1, gcd(ezr2, ezr3))).ToString();
@@ -259,12 +257,12 @@ namespace Notary_Price
             //حالت چهار عدد
             if ((textBoxSahm28.TextLength > 0) && (textBoxSahm29.TextLength > 0) && (textBoxSahm30.TextLength > 0) && (textBoxSahm31.TextLength > 0))
             {
-                double.TryParse(textBoxSahm28.Text, out a); ezr1 = long.Parse(a.ToString());
-                double.TryParse(textBoxSahm29.Text, out b); ezr2 = long.Parse(b.ToString());
+                double.TryParse(textBoxSahm28.Text, out a); ezr1 = Convert.ToInt64(a);
+                double.TryParse(textBoxSahm29.Text, out b); ezr2 = Convert.ToInt64(b);
                 double.TryParse(textBoxSahm30.Text, out c);//مثل سهم 0.5 به عنوان عدد 3 ارز نمی شد و به ارور می خورد
-                ezr3 = long.Parse(c.ToString());
+                ezr3 = Convert.ToInt64(c);
                 double.TryParse(textBoxSahm31.Text, out d);
-                ezr4 = long.Parse(d.ToString());
+                ezr4 = Convert.ToInt64(d);
                 if (ezr1 > 0 && ezr2 > 0 && ezr3 > 0 && ezr4 > 0)
                 {
                     textBoxSahm33.Text = (gcd(ezr1, gcd(ezr2, gcd(ezr3, ezr4)))).ToString();
@@ -274,14 +272,14 @@ namespace Notary_Price
             //حالت پنج عدد
             if ((textBoxSahm28.TextLength > 0) && (textBoxSahm29.TextLength > 0) && (textBoxSahm30.TextLength > 0) && (textBoxSahm31.TextLength > 0) && (textBoxSahm32.TextLength > 0))
             {
-                double.TryParse(textBoxSahm28.Text, out a); ezr1 = long.Parse(a.ToString());
-                double.TryParse(textBoxSahm29.Text, out b); ezr2 = long.Parse(b.ToString());
+                double.TryParse(textBoxSahm28.Text, out a); ezr1 = Convert.ToInt64(a);
+                double.TryParse(textBoxSahm29.Text, out b); ezr2 = Convert.ToInt64(b);
                 double.TryParse(textBoxSahm30.Text, out c);//مثل سهم 0.5 به عنوان عدد 3 ارز نمی شد و به ارور می خورد
-                ezr3 = long.Parse(c.ToString());
+                ezr3 = Convert.ToInt64(c);
                 double.TryParse(textBoxSahm31.Text, out d);
-                ezr4 = long.Parse(d.ToString());
+                ezr4 = Convert.ToInt64(d);
                 double.TryParse(textBoxSahm32.Text, out e);
-                ezr5 = long.Parse(e.ToString());
+                ezr5 = Convert.ToInt64(e);
                 if (ezr1 > 0 && ezr2 > 0 && ezr3 > 0 && ezr4 > 0 && ezr5 > 0)
                 {
                     textBoxSahm33.Text = (gcd(ezr1, gcd(ezr2, gcd(ezr3, gcd(ezr4, ezr5))))).ToString();
@@ -373,9 +371,10 @@ namespace Notary_Price
                 int value;
                 if (int.TryParse(field.Text, out value))
                 {
-                    // The total share must be at least the value in Sahm17. A non-numeric Sahm17
-                    // makes Convert.ToInt32 throw a FormatException here.
-                    if (value >= Convert.ToInt32(textBoxSahm17.Text))
+                    // The total share must be at least the value in Sahm17. A Sahm17 that is not a
+                    // whole number yet counts as 0.
+                    int.TryParse(textBoxSahm17.Text, out int part);
+                    if (value >= part)
                         return;
                 }
             }

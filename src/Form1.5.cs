@@ -1567,11 +1567,14 @@ namespace Notary_Price
             // The copy starts at the window's screen position and lands at the bitmap's top-left
             // corner, so the bitmap size and the copied size have to stay the same.
             gg.CopyFromScreen(this.Location.X, this.Location.Y, 0, 0, ss);
+            gg.Dispose();
+            g.Dispose();
 
             // The image goes to the desktop folder of the current user.
             string nameMyDoc = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
             // The file name is fixed, so each new capture replaces the one saved before it.
             B.Save(@nameMyDoc + "/NotaryPrice(Ayaan)ByTaldatraMelvolin" + ".jpg", ImageFormat.Jpeg);
+            B.Dispose();
             // RightAlign lays the message box out right-aligned to suit the right-to-left text.
             MessageBox.Show("تصویر محیط برنامه در مسیر دسکتاپ ذخیره شد", "نتیجه", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
         }

@@ -73,7 +73,7 @@ namespace Notary_Price
                 // The key is opened with write access, so the process must be allowed to write
                 // under this key or the open fails. Any failure is swallowed and the label stays
                 // hidden.
-                var RegKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Control Panel\\International", true);
+                using var RegKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Control Panel\\International", true);
                 if (RegKey is object)
                 {
                     string sDecimal = RegKey.GetValue("sDecimal", true).ToString();
@@ -185,11 +185,11 @@ namespace Notary_Price
                         break;
                     }
             }
-            // "yyyy", "MM" and "dd" format with the current culture's calendar. The Gregorian
-            // labels below are only right when that calendar is Gregorian.
-            var year_in_mol = DateTime.Today.ToString("yyyy");
-            var month_in_mol = DateTime.Today.ToString("MM");
-            var day_in_mol = DateTime.Today.ToString("dd");
+            // "yyyy", "MM" and "dd" format with the invariant culture's Gregorian calendar,
+            // whatever the current culture's calendar is.
+            var year_in_mol = DateTime.Today.ToString("yyyy", CultureInfo.InvariantCulture);
+            var month_in_mol = DateTime.Today.ToString("MM", CultureInfo.InvariantCulture);
+            var day_in_mol = DateTime.Today.ToString("dd", CultureInfo.InvariantCulture);
 
 
             string weekdayname = string.Empty;
@@ -451,9 +451,13 @@ namespace Notary_Price
             Graphics myGraphics = this.CreateGraphics();
             Size s = this.Size;
             // The bitmap is the full outer size of the form, including its border and caption.
+            // The previous capture is released first.
+            memoryImage?.Dispose();
             memoryImage = new Bitmap(s.Width, s.Height, myGraphics);
             Graphics memoryGraphics = Graphics.FromImage(memoryImage);
             memoryGraphics.CopyFromScreen(this.Location.X, this.Location.Y, 0, 0, s);
+            memoryGraphics.Dispose();
+            myGraphics.Dispose();
         }
         /// <summary>
         /// Draws the last capture at the page origin on a single page.
@@ -698,8 +702,9 @@ namespace Notary_Price
             if (!(textBoxC1R1.TextLength > 0))
                 return;
 
-            // Text that does not parse gives a = 0.
+            // Text that does not parse gives a = 0, and the fees b and bn start at 0.
             double.TryParse(textBoxC1R1.Text, out a);
+            b = bn = 0;
 
             var Sabt = Notary_Price.Properties.Settings.Default.Sabt;
             var HsesSetting = Notary_Price.Properties.Settings.Default.Hses;
@@ -722,8 +727,7 @@ namespace Notary_Price
                 case var case4 when case4 == "محاسبات بر اساس بخشنامه تعرفه 1403":
                     {
                         // b and bn are a two-hundredth of the duty base. With the example above
-                        // that is 15,000. When a is not above 0 they keep whatever they held
-                        // before.
+                        // that is 15,000. When a is not above 0 they stay 0.
                         if (a > 0d)
                         {
                             b = System.Math.Round(a * Sabtt3m64 / 100.0 / 200.0);
@@ -1029,8 +1033,7 @@ namespace Notary_Price
                     }
             }
 
-            // If comboBox1 holds text none of the cases match, c, b, bn and e keep their earlier
-            // values.
+            // If comboBox1 holds text none of the cases match, c and e keep their earlier values.
             c = System.Math.Round(c);
             textBoxC1R5.Text = c.ToString("0");
             // VAT is charged on the fee plus the first extra-person and extra-paper amounts. Those

@@ -102,9 +102,15 @@ namespace Notary_Price
 			catch
 			{
 				// Any registry or launch failure above ends here, so the URL is opened with the
-				// default handler as a last resort. An exception thrown from this call is not
-				// caught here.
-				Process.Start(url);
+				// default handler as a last resort. An address that cannot be opened, an empty
+				// one included, then opens nothing.
+				try
+				{
+					Process.Start(url);
+				}
+				catch
+				{
+				}
 			}
 		}
 		

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using Xunit;
 
 namespace Notary_Price.Tests
@@ -61,6 +62,12 @@ namespace Notary_Price.Tests
         public void ShareFractionIsReduced()
         {
             var f = new Form1();
+            // Leaving the total share while the denominator is still empty lets it pass.
+            Type(f, "textBoxSahm18", "6");
+            var leave = new CancelEventArgs();
+            Ui.Call(f, "textBoxSahm18_Validating", Ui.Box(f, "textBoxSahm18"), leave);
+            Assert.False(leave.Cancel);
+
             // 4, 6, 6: lcm(4, 6) = 12, zam = 12 / 4 × 6 = 18, nam = 12 / 6 = 2, both over gcd 2.
             Type(f, "textBoxSahm17", "4");
             Type(f, "textBoxSahm18", "6");
@@ -88,6 +95,9 @@ namespace Notary_Price.Tests
             Type(f, "textBoxSahm26", "1000");
             Assert.Equal("1,000", Read(f, "textBoxSahm26"));
             Assert.Equal("3,000", Read(f, "textBoxSahm27"));
+            // A sixteen-digit denominator: lcm(10^15, 6, 1000).
+            Type(f, "textBoxSahm22", "1000000000000000");
+            Assert.Equal("3,000,000,000,000,000", Read(f, "textBoxSahm27"));
             f.Dispose();
         }
 
@@ -101,6 +111,9 @@ namespace Notary_Price.Tests
             // gcd(1200, 1800, 4000) = 200.
             Type(f, "textBoxSahm30", "4000");
             Assert.Equal("200", Read(f, "textBoxSahm33"));
+            // A sixteen-digit third number: gcd(1200, 1800, 1.5 × 10^15) = 600.
+            Type(f, "textBoxSahm30", "1500000000000000");
+            Assert.Equal("600", Read(f, "textBoxSahm33"));
             Type(f, "textBoxSahm31", "0");
             Assert.Equal("صفر وارد نکنید!", Read(f, "textBoxSahm33"));
             f.Dispose();

@@ -79,9 +79,10 @@ namespace Notary_Price.Tests
         {
             string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs"));
             string opened = Path.GetTempFileName();
+            string choice = @"Software\Microsoft\Windows\Shell\Associations\UrlAssociations\http\UserChoice";
             Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
             Environment.SetEnvironmentVariable("OPENED_URLS", opened);
-            using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\Shell\Associations\UrlAssociations\http\UserChoice"))
+            using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(choice))
                 key.SetValue("Progid", "IE.HTTP");
             using (var f = new Form1())
             {
@@ -100,6 +101,23 @@ namespace Notary_Price.Tests
             string[] lines = File.ReadAllLines(opened);
             Assert.Contains("https://cartransfer.tax.gov.ir/My/PaymentDetail/GetGovahi?shenase=01234567890123456", lines);
             Assert.Contains("http://downloads.ssar.ir/", lines);
+
+            // With another browser choice, an own link whose saved address is empty opens nothing.
+            using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(choice))
+                key.SetValue("Progid", "ChromeHTML");
+            try
+            {
+                using (var links = new Form7())
+                {
+                    links.Show();
+                    Ui.Get<Button>(links, "btnlink35").PerformClick();
+                }
+            }
+            finally
+            {
+                using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(choice))
+                    key.SetValue("Progid", "IE.HTTP");
+            }
         }
     }
 }
