@@ -41,7 +41,7 @@ namespace Notary_Price
         string otherfee6 = "0";
         #endregion //مبالغ اضافی
 
-        double a, a1, a2, b, bn, c, d, e, f, g, gn, h, i, Hses, Hsabt, Tax, Sabtt3m64;
+        double a, a1, a2, b, bn, c, d, e, f, g, gn, h, i, Hses, Hsabt, Tax, Sabt;
         double a2023, b2022, c2021, d2020, e2019, f2018, g2017;
         Bitmap memoryImage;
 
@@ -74,17 +74,17 @@ namespace Notary_Price
                 // under this key or the open fails. Any failure is swallowed and the label stays
                 // hidden.
                 using var RegKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Control Panel\\International", true);
-                if (RegKey is object)
+                if (RegKey != null)
                 {
                     string sDecimal = RegKey.GetValue("sDecimal", true).ToString();
-                    if ((sDecimal ?? "") != (".".ToString()))
+                    if (sDecimal != ".")
                     {
                         linkLabel1.Visible = true;
                     }
                 }
             }
 
-            catch (Exception excep)
+            catch
             {
             }
             // These set the default tariff and option choices. Setting SelectedIndex can raise the
@@ -100,9 +100,8 @@ namespace Notary_Price
             label119.Visible = false;
             // Sabt and Tax come from application settings. Their values appear in the labels as
             // entered and are later read again by mohasebat1.
-            var Sabt = Notary_Price.Properties.Settings.Default.Sabt;
-            var Tax = Notary_Price.Properties.Settings.Default.Tax;
-            var Hsabt = Notary_Price.Properties.Settings.Default.Hsabt;
+            var Sabt = Properties.Settings.Default.Sabt;
+            var Tax = Properties.Settings.Default.Tax;
             label123.Text = "مأخذ حق الثبت (" + Sabt + "%)";
             label7.Text = "%" + Tax + " مالیات بر ارزش افزوده";
             label29.Text = "%" + Tax + " مالیات بر ارزش افزوده";
@@ -196,45 +195,52 @@ namespace Notary_Price
             // "dddd" gives a day name in the current culture's language, so both the English and
             // the Arabic names are matched. Any other language falls to the default and leaves the
             // day name empty.
-            switch ((DateTime.Today.ToString("dddd") ?? ""))
+            switch (DateTime.Today.ToString("dddd"))
             {
-                case var @case when @case == "Saturday" || @case == "السبت":
+                case "Saturday":
+                case "السبت":
                     {
                         weekdayname = "شنبه";
                         break;
                     }
 
-                case var case1 when case1 == "Sunday" || case1 == "الاحد":
+                case "Sunday":
+                case "الاحد":
                     {
                         weekdayname = "یکشنبه";
                         break;
                     }
 
-                case var case2 when case2 == "Monday" || case2 == "الاثنين":
+                case "Monday":
+                case "الاثنين":
                     {
                         weekdayname = "دوشنبه";
                         break;
                     }
 
-                case var case3 when case3 == "Tuesday" || case3 == "الثلاثاء":
+                case "Tuesday":
+                case "الثلاثاء":
                     {
                         weekdayname = "سه شنبه";
                         break;
                     }
 
-                case var case4 when case4 == "Wednesday" || case4 == "الاربعاء":
+                case "Wednesday":
+                case "الاربعاء":
                     {
                         weekdayname = "چهارشنبه";
                         break;
                     }
 
-                case var case5 when case5 == "Thursday" || case5 == "الخميس":
+                case "Thursday":
+                case "الخميس":
                     {
                         weekdayname = "پنجشنبه";
                         break;
                     }
 
-                case var case6 when case6 == "Friday" || case6 == "الجمعة":
+                case "Friday":
+                case "الجمعة":
                     {
                         weekdayname = "جمعه";
                         break;
@@ -332,18 +338,8 @@ namespace Notary_Price
             // Example: "امروز شنبه 1 فروردین 1403 هجری شمسی، برابر با 20 مارس 2024 میلادی", with
             // the Persian date first, then the Gregorian one.
             label14.Text = "امروز " + weekdayname + " " + pc.GetDayOfMonth(System.DateTime.Now) + " " + msh + " " + (pc.GetYear(System.DateTime.Now) + " هجری شمسی، برابر با ") + day_in_mol + " " + month_in_mil + " " + year_in_mol + " میلادی";
-            // my and my_1 to my_7 are computed here but never read by the code shown.
-            int my = Convert.ToInt32(year_in_mol);
-            int my_1 = my;
-            int my_2 = my - 1;
-            int my_3 = my - 2;
-            int my_4 = my - 3;
-            int my_5 = my - 4;
-            int my_6 = my - 5;
-            int my_7 = my - 6;
-
             // Seven model years are shown, counting back from the current solar year.
-            int hy = Convert.ToInt32(pc.GetYear(System.DateTime.Now));
+            int hy = pc.GetYear(System.DateTime.Now);
             int hy_1 = hy;
             int hy_2 = hy - 1;
             int hy_3 = hy - 2;
@@ -699,39 +695,35 @@ namespace Notary_Price
         {
 
             // An empty amount leaves every output box as it was.
-            if (!(textBoxC1R1.TextLength > 0))
+            if (textBoxC1R1.TextLength == 0)
                 return;
 
             // Text that does not parse gives a = 0, and the fees b and bn start at 0.
             double.TryParse(textBoxC1R1.Text, out a);
             b = bn = 0;
 
-            var Sabt = Notary_Price.Properties.Settings.Default.Sabt;
-            var HsesSetting = Notary_Price.Properties.Settings.Default.Hses;
-            var TaxSetting = Notary_Price.Properties.Settings.Default.Tax;
-            Sabtt3m64 = Convert.ToDouble(Sabt);
-            Hses = Convert.ToDouble(HsesSetting);
-            Tax = Convert.ToDouble(TaxSetting);
+            Sabt = Convert.ToDouble(Properties.Settings.Default.Sabt);
+            Hses = Convert.ToDouble(Properties.Settings.Default.Hses);
+            Tax = Convert.ToDouble(Properties.Settings.Default.Tax);
 
             // Registration duty base is a times Sabt percent, rounded. Example: a = 100,000,000
             // with Sabt = 3 gives 3,000,000.
-            textBoxC1R2.Text = System.Math.Round(a * Sabtt3m64 / 100.0).ToString("N2");
-            var selection = comboBox1.Text;
-            switch (selection ?? "")
+            textBoxC1R2.Text = System.Math.Round(a * Sabt / 100.0).ToString("N2");
+            switch (comboBox1.Text)
             {
                 // Each tariff is a progressive scale: a base amount for the bracket plus a
                 // per-thousand rate on the part above the bracket floor. The brackets meet at
                 // their edges. At an exact edge, the later if wins because it runs last and
                 // overwrites c. Each base equals the value of the previous bracket at its top, so
                 // both give the same figure.
-                case var case4 when case4 == "محاسبات بر اساس بخشنامه تعرفه 1403":
+                case "محاسبات بر اساس بخشنامه تعرفه 1403":
                     {
                         // b and bn are a two-hundredth of the duty base. With the example above
                         // that is 15,000. When a is not above 0 they stay 0.
                         if (a > 0d)
                         {
-                            b = System.Math.Round(a * Sabtt3m64 / 100.0 / 200.0);
-                            bn = System.Math.Round(a * Sabtt3m64 / 100.0 / 200.0);
+                            b = System.Math.Round(a * Sabt / 100.0 / 200.0);
+                            bn = System.Math.Round(a * Sabt / 100.0 / 200.0);
                         }
 
                         textBoxC1R3.Text = Convert.ToInt64(b).ToString("N2");
@@ -745,33 +737,33 @@ namespace Notary_Price
                         {
                             c = 3500000d;
                         }
-                        if (2000000d <= a && a <= 1e+007d)
+                        if (2000000d <= a && a <= 10000000d)
                         {
                             c = 3500000d + (a - 2000000d) * 880d / 1000.0;
                         }
                         if (10000000d <= a && a <= 50000000d)
                         {
-                            c = 10540000d + (a - 1e+007d) * 560d / 1000.0;
+                            c = 10540000d + (a - 10000000d) * 560d / 1000.0;
                         }
-                        if (50000000d <= a && a <= 1e+008d)
+                        if (50000000d <= a && a <= 100000000d)
                         {
                             c = 32940000d + (a - 50000000d) * 180d / 1000.0;
                         }
-                        if (1e+008d <= a && a <= 200000000d)
+                        if (100000000d <= a && a <= 200000000d)
                         {
-                            c = 41940000d + (a - 1e+008d) * 80d / 1000.0;
+                            c = 41940000d + (a - 100000000d) * 80d / 1000.0;
                         }
                         if (200000000d <= a && a <= 500000000d)
                         {
                             c = 49940000d + (a - 200000000d) * 50d / 1000.0;
                         }
-                        if (500000000d <= a && a <= 1e+009d)
+                        if (500000000d <= a && a <= 1000000000d)
                         {
                             c = 64940000d + (a - 500000000d) * 25d / 1000.0;
                         }
-                        if (1e+009d <= a)
+                        if (1000000000d <= a)
                         {
-                            c = 77440000d + (a - 1e+009d) * 10d / 1000.0;
+                            c = 77440000d + (a - 1000000000d) * 10d / 1000.0;
                         }
                         // Under the 1403 and 1401 tariffs this amount comes from the Hses setting.
                         // Older tariffs use fixed amounts.
@@ -780,12 +772,12 @@ namespace Notary_Price
                         break;
                     }
 
-                case var case13 when case13 == "محاسبات بر اساس بخشنامه تعرفه 1401":
+                case "محاسبات بر اساس بخشنامه تعرفه 1401":
                     {
                         if (a > 0d)
                         {
-                            b = System.Math.Round(a * Sabtt3m64 / 100.0 / 200.0);
-                            bn = System.Math.Round(a * Sabtt3m64 / 100.0 / 200.0);
+                            b = System.Math.Round(a * Sabt / 100.0 / 200.0);
+                            bn = System.Math.Round(a * Sabt / 100.0 / 200.0);
                         }
 
                         textBoxC1R3.Text = Convert.ToInt64(b).ToString("N2");
@@ -800,45 +792,45 @@ namespace Notary_Price
                         {
                             c = 1600000d;
                         }
-                        if (2000000d <= a && a <= 1e+007d)
+                        if (2000000d <= a && a <= 10000000d)
                         {
                             c = 1600000d + (a - 2000000d) * 400d / 1000.0;
                         }
                         if (10000000d <= a && a <= 50000000d)
                         {
-                            c = 4800000d + (a - 1e+007d) * 240d / 1000.0;
+                            c = 4800000d + (a - 10000000d) * 240d / 1000.0;
                         }
-                        if (50000000d <= a && a <= 1e+008d)
+                        if (50000000d <= a && a <= 100000000d)
                         {
                             c = 14400000d + (a - 50000000d) * 80d / 1000.0;
                         }
-                        if (1e+008d <= a && a <= 200000000d)
+                        if (100000000d <= a && a <= 200000000d)
                         {
-                            c = 18400000d + (a - 1e+008d) * 40d / 1000.0;
+                            c = 18400000d + (a - 100000000d) * 40d / 1000.0;
                         }
                         if (200000000d <= a && a <= 500000000d)
                         {
                             c = 22400000d + (a - 200000000d) * 24d / 1000.0;
                         }
-                        if (500000000d <= a && a <= 1e+009d)
+                        if (500000000d <= a && a <= 1000000000d)
                         {
                             c = 29600000d + (a - 500000000d) * 12d / 1000.0;
                         }
-                        if (1e+009d <= a)
+                        if (1000000000d <= a)
                         {
-                            c = 35600000d + (a - 1e+009d) * 6d / 1000.0;
+                            c = 35600000d + (a - 1000000000d) * 6d / 1000.0;
                         }
                         e = Hses;
                         textBoxC1R7.Text = e.ToString("0");
                         break;
                     }
 
-                case var case22 when case22 == "محاسبات بر اساس بخشنامه تعرفه 1399":
+                case "محاسبات بر اساس بخشنامه تعرفه 1399":
                     {
                         if (a > 0d)
                         {
-                            b = System.Math.Round(a * Sabtt3m64 / 100.0 / 200.0);
-                            bn = System.Math.Round(a * Sabtt3m64 / 100.0 / 200.0);
+                            b = System.Math.Round(a * Sabt / 100.0 / 200.0);
+                            bn = System.Math.Round(a * Sabt / 100.0 / 200.0);
                         }
 
                         textBoxC1R3.Text = Convert.ToInt64(b).ToString("N2");
@@ -852,50 +844,50 @@ namespace Notary_Price
                         {
                             c = 800000d;
                         }
-                        if (2000000d <= a && a <= 1e+007d)
+                        if (2000000d <= a && a <= 10000000d)
                         {
                             c = 800000d + (a - 2000000d) * 200d / 1000.0;
                         }
                         if (10000000d <= a && a <= 50000000d)
                         {
-                            c = 2400000d + (a - 1e+007d) * 120d / 1000.0;
+                            c = 2400000d + (a - 10000000d) * 120d / 1000.0;
                         }
-                        if (50000000d <= a && a <= 1e+008d)
+                        if (50000000d <= a && a <= 100000000d)
                         {
                             c = 7200000d + (a - 50000000d) * 40d / 1000.0;
                         }
-                        if (1e+008d <= a && a <= 200000000d)
+                        if (100000000d <= a && a <= 200000000d)
                         {
-                            c = 9200000d + (a - 1e+008d) * 20d / 1000.0;
+                            c = 9200000d + (a - 100000000d) * 20d / 1000.0;
                         }
                         if (200000000d <= a && a <= 500000000d)
                         {
                             c = 11200000d + (a - 200000000d) * 12d / 1000.0;
                         }
-                        if (500000000d <= a && a <= 1e+009d)
+                        if (500000000d <= a && a <= 1000000000d)
                         {
                             c = 14800000d + (a - 500000000d) * 6d / 1000.0;
                         }
-                        if (1e+009d <= a)
+                        if (1000000000d <= a)
                         {
-                            c = 17800000d + (a - 1e+009d) * 3d / 1000.0;
+                            c = 17800000d + (a - 1000000000d) * 3d / 1000.0;
                         }
                         e = 150000d;
                         textBoxC1R7.Text = e.ToString("0");
                         break;
                     }
 
-                case var case31 when case31 == "محاسبات بر اساس بخشنامه تعرفه 1395":
+                case "محاسبات بر اساس بخشنامه تعرفه 1395":
                     {
                         // From this tariff back, bn is 0 and its box is locked and greyed out.
                         if (a > 0d)
                         {
-                            b = System.Math.Round(a * Sabtt3m64 / 100.0 / 200.0);
+                            b = System.Math.Round(a * Sabt / 100.0 / 200.0);
                             bn = 0d;
                         }
 
                         textBoxC1R3.Text = Convert.ToInt64(b).ToString("0");
-                        textBoxC1R4.Text = 0.ToString("0");
+                        textBoxC1R4.Text = "0";
                         textBoxC1R4.Enabled = false;
                         textBoxC1R4.BackColor = Color.Gainsboro;
                         textBoxC1R9.Enabled = true;
@@ -905,49 +897,49 @@ namespace Notary_Price
                         {
                             c = 660000d;
                         }
-                        if (2000000d <= a && a <= 1e+007d)
+                        if (2000000d <= a && a <= 10000000d)
                         {
                             c = 660000d + (a - 2000000d) * 165d / 1000.0;
                         }
                         if (10000000d <= a && a <= 50000000d)
                         {
-                            c = 1980000d + (a - 1e+007d) * 110d / 1000.0;
+                            c = 1980000d + (a - 10000000d) * 110d / 1000.0;
                         }
-                        if (50000000d <= a && a <= 1e+008d)
+                        if (50000000d <= a && a <= 100000000d)
                         {
                             c = 6380000d + (a - 50000000d) * 55d / 1000.0;
                         }
-                        if (1e+008d <= a && a <= 200000000d)
+                        if (100000000d <= a && a <= 200000000d)
                         {
-                            c = 9130000d + (a - 1e+008d) * 33d / 1000.0;
+                            c = 9130000d + (a - 100000000d) * 33d / 1000.0;
                         }
                         if (200000000d <= a && a <= 500000000d)
                         {
                             c = 12430000d + (a - 200000000d) * 11d / 1000.0;
                         }
-                        if (500000000d <= a && a <= 1e+009d)
+                        if (500000000d <= a && a <= 1000000000d)
                         {
                             c = 15730000d + (a - 500000000d) * 4.4d / 1000.0;
                         }
-                        if (1e+009d <= a)
+                        if (1000000000d <= a)
                         {
-                            c = 17930000d + (a - 1e+009d) * 2.2d / 1000.0;
+                            c = 17930000d + (a - 1000000000d) * 2.2d / 1000.0;
                         }
                         e = 50000d;
                         textBoxC1R7.Text = e.ToString("0");
                         break;
                     }
 
-                case var case40 when case40 == "محاسبات بر اساس بخشنامه تعرفه 1394":
+                case "محاسبات بر اساس بخشنامه تعرفه 1394":
                     {
                         if (a > 0d)
                         {
-                            b = System.Math.Round(a * Sabtt3m64 / 100.0 / 200.0);
+                            b = System.Math.Round(a * Sabt / 100.0 / 200.0);
                             bn = 0d;
                         }
 
                         textBoxC1R3.Text = Convert.ToInt64(b).ToString("0");
-                        textBoxC1R4.Text = 0.ToString("0");
+                        textBoxC1R4.Text = "0";
                         textBoxC1R4.Enabled = false;
                         textBoxC1R4.BackColor = Color.Gainsboro;
                         textBoxC1R9.Enabled = true;
@@ -957,44 +949,44 @@ namespace Notary_Price
                         {
                             c = 600000d;
                         }
-                        if (2000000d <= a && a <= 1e+007d)
+                        if (2000000d <= a && a <= 10000000d)
                         {
                             c = 600000d + (a - 2000000d) * 150d / 1000.0;
                         }
                         if (10000000d <= a && a <= 50000000d)
                         {
-                            c = 1800000d + (a - 1e+007d) * 100d / 1000.0;
+                            c = 1800000d + (a - 10000000d) * 100d / 1000.0;
                         }
-                        if (50000000d <= a && a <= 1e+008d)
+                        if (50000000d <= a && a <= 100000000d)
                         {
                             c = 5800000d + (a - 50000000d) * 50d / 1000.0;
                         }
-                        if (1e+008d <= a && a <= 200000000d)
+                        if (100000000d <= a && a <= 200000000d)
                         {
-                            c = 8300000d + (a - 1e+008d) * 30d / 1000.0;
+                            c = 8300000d + (a - 100000000d) * 30d / 1000.0;
                         }
                         if (200000000d <= a && a <= 500000000d)
                         {
                             c = 11300000d + (a - 200000000d) * 10d / 1000.0;
                         }
-                        if (500000000d <= a && a <= 1e+009d)
+                        if (500000000d <= a && a <= 1000000000d)
                         {
                             c = 14300000d + (a - 500000000d) * 4d / 1000.0;
                         }
-                        if (1e+009d <= a)
+                        if (1000000000d <= a)
                         {
-                            c = 16300000d + (a - 1e+009d) * 2d / 1000.0;
+                            c = 16300000d + (a - 1000000000d) * 2d / 1000.0;
                         }
                         e = 50000d;
                         textBoxC1R7.Text = e.ToString("0");
                         break;
                     }
 
-                case var case49 when case49 == "محاسبات بر اساس بخشنامه تعرفه 1390":
+                case "محاسبات بر اساس بخشنامه تعرفه 1390":
                     {
                         if (a > 0d)
                         {
-                            b = System.Math.Round(a * Sabtt3m64 / 100.0 / 200.0);
+                            b = System.Math.Round(a * Sabt / 100.0 / 200.0);
                             bn = 0d;
                         }
 
@@ -1010,21 +1002,21 @@ namespace Notary_Price
                         {
                             c = 250000d;
                         }
-                        if (2000000d <= a && a <= 1e+007d)
+                        if (2000000d <= a && a <= 10000000d)
                         {
                             c = 250000d + (a - 2000000d) * 40d / 1000.0;
                         }
-                        if (1e+007d <= a && a <= 200000000d)
+                        if (10000000d <= a && a <= 200000000d)
                         {
-                            c = 570000d + (a - 1e+007d) * 4d / 1000.0;
+                            c = 570000d + (a - 10000000d) * 4d / 1000.0;
                         }
-                        if (200000000d <= a && a <= 1e+009d)
+                        if (200000000d <= a && a <= 1000000000d)
                         {
                             c = 1330000d + (a - 200000000d) * 3d / 1000.0;
                         }
-                        if (1e+009d <= a)
+                        if (1000000000d <= a)
                         {
-                            c = 3730000d + (a - 1e+009d) * 1d / 1000.0;
+                            c = 3730000d + (a - 1000000000d) * 1d / 1000.0;
                         }
 
                         e = 50000d;
