@@ -19,12 +19,9 @@ namespace Notary_Price
                 // zero amount rather than an exception.
                 double.TryParse(textBoxC4R1_1.Text, out a);
                 double.TryParse(textBoxC4R1_2.Text, out a1);
-                string Hses_temporary = Notary_Price.Properties.Settings.Default.Hses;
-                Hses = Convert.ToDouble(Hses_temporary);
-                string Tax_temporary = Notary_Price.Properties.Settings.Default.Tax;
-                Tax = Convert.ToDouble(Tax_temporary);
-                string Hsabt_temporary = Notary_Price.Properties.Settings.Default.Hsabt;
-                Hsabt = Convert.ToDouble(Hsabt_temporary);
+                Hses = Convert.ToDouble(Properties.Settings.Default.Hses);
+                Tax = Convert.ToDouble(Properties.Settings.Default.Tax);
+                Hsabt = Convert.ToDouble(Properties.Settings.Default.Hsabt);
                 // The registration fee is charged on the difference between the two amounts. When
                 // the difference is zero or negative, a fixed minimum is used instead.
                 a2 = a - a1;
@@ -506,12 +503,9 @@ namespace Notary_Price
                 // A zero or unparsable amount charges no registration fee and no transfer tax.
                 b = bn = g = gn = f = h = 0;
                 textBoxCarC1R4.Text = f.ToString("0");
-                string Hses_temporary = Notary_Price.Properties.Settings.Default.Hses;
-                Hses = Convert.ToDouble(Hses_temporary);
-                string Tax_temporary = Notary_Price.Properties.Settings.Default.Tax;
-                Tax = Convert.ToDouble(Tax_temporary);
-                string Hsabt_temporary = Notary_Price.Properties.Settings.Default.Hsabt;
-                Hsabt = Convert.ToDouble(Hsabt_temporary);
+                Hses = Convert.ToDouble(Properties.Settings.Default.Hses);
+                Tax = Convert.ToDouble(Properties.Settings.Default.Tax);
+                Hsabt = Convert.ToDouble(Properties.Settings.Default.Hsabt);
                 switch (comboBox2.Text)
                 {
                     case "محاسبات بر اساس بخشنامه تعرفه 1403":

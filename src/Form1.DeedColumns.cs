@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Security.Cryptography;
-using System.Reflection.Emit;
 
 namespace Notary_Price
 {
@@ -43,12 +41,9 @@ namespace Notary_Price
                 b = bn = 0;
                 // The settings are read again on every run, so a changed registration fee, fixed
                 // charge or tax rate takes effect on the next recalculation without a restart.
-                var Hses2 = Notary_Price.Properties.Settings.Default.Hses;
-                Hses = Convert.ToDouble(Hses2);
-                var Hsabt2 = Notary_Price.Properties.Settings.Default.Hsabt;
-                Hsabt = Convert.ToDouble(Hsabt2);
-                var Tax2 = Notary_Price.Properties.Settings.Default.Tax;
-                Tax = Convert.ToDouble(Tax2);
+                Hses = Convert.ToDouble(Properties.Settings.Default.Hses);
+                Hsabt = Convert.ToDouble(Properties.Settings.Default.Hsabt);
+                Tax = Convert.ToDouble(Properties.Settings.Default.Tax);
 
                 switch (comboBox1.Text)
                 {
@@ -515,12 +510,9 @@ namespace Notary_Price
             {
                 double.TryParse(textBoxC3R1.Text, out a);
                 b = bn = 0;
-                var Hses2 = Notary_Price.Properties.Settings.Default.Hses;
-                Hses = Convert.ToDouble(Hses2);
-                var Tax2 = Notary_Price.Properties.Settings.Default.Tax;
-                Tax = Convert.ToDouble(Tax2);
-                var Hsabt2 = Notary_Price.Properties.Settings.Default.Hsabt;
-                Hsabt = Convert.ToDouble(Hsabt2);
+                Hses = Convert.ToDouble(Properties.Settings.Default.Hses);
+                Tax = Convert.ToDouble(Properties.Settings.Default.Tax);
+                Hsabt = Convert.ToDouble(Properties.Settings.Default.Hsabt);
 
                 switch (comboBox1.Text)
                 {

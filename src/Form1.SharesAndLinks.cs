@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
-using System.Drawing.Imaging;
-using System.Drawing.Printing;
 
 namespace Notary_Price
 {
