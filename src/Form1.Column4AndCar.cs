@@ -777,7 +777,7 @@ namespace Notary_Price
                 // as exempt or as having no tax, with h at 0. Domestic transfers pay 1 percent and
                 // imported ones pay 2 percent. For example, a 500,000,000 sale gives 5,000,000 or
                 // 10,000,000.
-                if (a > 0 & comboBox3.SelectedItem == ("قطعی مشمول مالیات نقل و انتقال داخلی"))
+                if (a > 0 & comboBox3.Text == "قطعی مشمول مالیات نقل و انتقال داخلی")
                 {
                     f = Math.Round(a / 100);
                     h = 0;
@@ -789,7 +789,7 @@ namespace Notary_Price
                     textBoxCarC1R4.Text = f.ToString("0");
                     textBoxCarC2R4.Text = "معاف از مالیات";
                 }
-                else if (a > 0 & comboBox3.SelectedItem == ("قطعی مشمول مالیات نقل و انتقال وارداتی"))
+                else if (a > 0 & comboBox3.Text == "قطعی مشمول مالیات نقل و انتقال وارداتی")
                 {
                     f = Math.Round(a / 50);
                     h = 0;
@@ -799,7 +799,7 @@ namespace Notary_Price
                     textBoxCarC1R4.Text = f.ToString("0");
                     textBoxCarC2R4.Text = "معاف از مالیات";
                 }
-                else if (a > 0 & comboBox3.SelectedItem == ("قطعی فاقد مالیات نقل و انتقال"))
+                else if (a > 0 & comboBox3.Text == "قطعی فاقد مالیات نقل و انتقال")
                 {
                     // With no transfer tax, f is 0 for the total, and the box shows a text label
                     // instead of a number.
