@@ -1571,9 +1571,9 @@ namespace Notary_Price
             g.Dispose();
 
             // The image goes to the desktop folder of the current user.
-            string nameMyDoc = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+            string desktop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
             // The file name is fixed, so each new capture replaces the one saved before it.
-            B.Save(@nameMyDoc + "/NotaryPrice(Ayaan)ByTaldatraMelvolin" + ".jpg", ImageFormat.Jpeg);
+            B.Save(desktop + "/NotaryPrice(Ayaan)ByTaldatraMelvolin.jpg", ImageFormat.Jpeg);
             B.Dispose();
             // RightAlign lays the message box out right-aligned to suit the right-to-left text.
             MessageBox.Show("تصویر محیط برنامه در مسیر دسکتاپ ذخیره شد", "نتیجه", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);

@@ -493,7 +493,7 @@ namespace Notary_Price
             // Only the digits 1 to 4 and backspace (character code 8) are accepted. Validating
             // enforces the same 1 to 4 range on the whole value, because multiple digits could
             // still be typed.
-            if (((e.KeyChar >= '1') && (e.KeyChar <= '4')) || (e.KeyChar == 8))
+            if (((e.KeyChar >= '1') && (e.KeyChar <= '4')) || (e.KeyChar == (char)Keys.Back))
             {
                 e.Handled = false;
             }
@@ -735,22 +735,22 @@ namespace Notary_Price
 
         private void button30_Click(object sender, EventArgs e)
         {
-            Form4 developer = new Form4();
-            developer.Show();
+            Form4 form = new Form4();
+            form.Show();
             // This form is hidden, not closed, so it stays alive while Form4 is shown.
             Hide();
         }
 
         private void button31_Click(object sender, EventArgs e)
         {
-            Form6 developer = new Form6();
-            developer.Show();
+            Form6 form = new Form6();
+            form.Show();
         }
 
         private void button32_Click(object sender, EventArgs e)
         {
-            Form5 developer = new Form5();
-            developer.Show();
+            Form5 form = new Form5();
+            form.Show();
         }
 
         private void button34_Click(object sender, EventArgs e)

@@ -14,20 +14,15 @@ namespace Notary_Price
 			// which replace the placeholder text set in the designer. An empty saved name leaves
 			// its button blank.
 			this.url1 = Properties.Settings.Default.Url1;
-			string link1 = Properties.Settings.Default.UrlName1;
-			this.btnlink35.Text = link1;
+			this.btnlink35.Text = Properties.Settings.Default.UrlName1;
 			this.url2 = Properties.Settings.Default.Url2;
-			string link2 = Properties.Settings.Default.UrlName2;
-			this.btnlink36.Text = link2;
+			this.btnlink36.Text = Properties.Settings.Default.UrlName2;
 			this.url3 = Properties.Settings.Default.Url3;
-			string link3 = Properties.Settings.Default.UrlName3;
-			this.btnlink37.Text = link3;
+			this.btnlink37.Text = Properties.Settings.Default.UrlName3;
 			this.url4 = Properties.Settings.Default.Url4;
-			string link4 = Properties.Settings.Default.UrlName4;
-			this.btnlink38.Text = link4;
+			this.btnlink38.Text = Properties.Settings.Default.UrlName4;
 			this.url5 = Properties.Settings.Default.Url5;
-			string link5 = Properties.Settings.Default.UrlName5;
-			this.btnlink39.Text = link5;
+			this.btnlink39.Text = Properties.Settings.Default.UrlName5;
 		}
 			
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
@@ -36,8 +31,8 @@ namespace Notary_Price
 			{
 					// Each F1 press opens another help window. Earlier ones are not reused.
 					case Keys.F1:
-						Form2 form1 = new Form2();
-						form1.Show();
+						Form2 form = new Form2();
+						form.Show();
 						break;
 					case Keys.Escape:
 						this.Close();
@@ -46,8 +41,7 @@ namespace Notary_Price
 			
 			// The key is still passed to the base class after being handled, so default key
 			// processing also runs. After Escape this happens on a form that is already closing.
-			bool b = base.ProcessCmdKey(ref msg, keyData);
-			return b;
+			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
 		public static void launchBrowser(string url)
@@ -347,8 +341,8 @@ namespace Notary_Price
 		{
 			// A new setup window is opened on every click, and this form does not wait for it to
 			// close.
-			Form8 form1 = new Form8();
-			form1.Show();
+			Form8 form = new Form8();
+			form.Show();
 		}
 		
 		private void btnlink41_Click(object sender, EventArgs e)
