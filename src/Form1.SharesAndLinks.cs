@@ -774,7 +774,7 @@ namespace Notary_Price
         private void button37_Click(object sender, EventArgs e)
         {
             // The identifier is placed in the query exactly as typed, leading zeros included.
-            url = "https://cartransfer.tax.gov.ir/My/PaymentDetail/GetGovahi?shenase=" + textBoxShenase.Text + "";
+            url = "https://cartransfer.tax.gov.ir/My/PaymentDetail/GetGovahi?shenase=" + textBoxShenase.Text;
             launchBrowser(url);
 
         }
